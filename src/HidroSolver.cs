@@ -38,14 +38,14 @@ namespace hidroLast
 
           string ctfFilePath= assembly.Location;
 
-          // Finds the last backslash so the file name can be cut off the assembly path. If the
-          // path has none, LastIndexOf returns -1 and Remove throws ArgumentOutOfRangeException,
-          // which the catch below records in ex_.
-          int lastDelimiter= ctfFilePath.LastIndexOf(@"\");
+          // Finds the last directory separator of the platform so the file name can be cut off the
+          // assembly path. If the path has none, LastIndexOf returns -1 and Remove throws
+          // ArgumentOutOfRangeException, which the catch below records in ex_.
+          int lastDelimiter= ctfFilePath.LastIndexOf(Path.DirectorySeparatorChar);
 
-          // Removes everything from the delimiter to the end, the backslash included. For
-          // "C:\app\bin\hidroLast.dll" (24 characters) the last backslash is at index 10, so 14
-          // characters are removed and "C:\app\bin" remains.
+          // Removes everything from the delimiter to the end, the separator included. For
+          // "/app/bin/hidroLast.dll" (22 characters) the last separator is at index 8, so 14
+          // characters are removed and "/app/bin" remains.
           ctfFilePath= ctfFilePath.Remove(lastDelimiter, (ctfFilePath.Length - lastDelimiter));
 
           string ctfFileName = "hidroLast.ctf";
